@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text.Json;
+using AppStoresSupport;
 using UnityEngine.Purchasing;
 using UnityEngine.Purchasing.Security;
 using Xunit;
@@ -33,6 +35,16 @@ namespace Tests
         {
             Assert.NotEmpty(AppleTangle.Data());
             Assert.NotEmpty(GooglePlayTangle.Data());
+        }
+
+        [Fact]
+        public void SettingsLoadFromSavedFieldsAndLeaveUnsetStringsEmpty()
+        {
+            var options = new JsonSerializerOptions { IncludeFields = true };
+            var setting = JsonSerializer.Deserialize<AppStoreSetting>("{\"AppID\": \"game\", \"IsTestMode\": true}", options);
+            Assert.Equal("game", setting.AppID);
+            Assert.True(setting.IsTestMode);
+            Assert.Equal(string.Empty, setting.AppKey);
         }
     }
 }
